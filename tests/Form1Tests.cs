@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace String_4.Tests
+{
+    public class Form1Tests
+    {
+        private static string Klick(Form1 form, string eingabe, string button, string label)
+        {
+            form.Show();
+            form.Controls["V_Eingabe"].Text = eingabe;
+            ((Button)form.Controls[button]).PerformClick();
+            return form.Controls[label].Text;
+        }
+
+        [Fact]
+        public void Info_ShowsTextAsTyped()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Equal("  Hallo Welt ", Klick(form, "  Hallo Welt ", "CMD_Info", "LBL_Input"));
+                Assert.Equal("", Klick(form, "", "CMD_Info", "LBL_Input"));
+            }
+        }
+
+        [Fact]
+        public void Close_ClosesForm()
+        {
+            var form = new Form1();
+            form.Show();
+            ((Button)form.Controls["CMD_Close"]).PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+    }
+}
