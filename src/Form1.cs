@@ -30,7 +30,8 @@ namespace String_4
 
         private void CMD_Zeichen_Click(object sender, EventArgs e)
         {
-            LBL_Anz_Zeichn.Text = "TEST";
+            string Eingabe = Convert.ToString(V_Eingabe.Text);
+            LBL_Anz_Zeichn.Text = Convert.ToString(Eingabe.Length);
         }
     }
 }

@@ -24,6 +24,15 @@ namespace String_4.Tests
         }
 
         [Fact]
+        public void AnzahlZeichen_CountsEveryCharacter()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Equal("6", Klick(form, " ab c ", "CMD_Zeichen", "LBL_Anz_Zeichn"));
+            }
+        }
+
+        [Fact]
         public void Close_ClosesForm()
         {
             var form = new Form1();
