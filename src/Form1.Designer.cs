@@ -68,6 +68,7 @@ namespace String_4
             this.CMD_Trimm.TabIndex = 2;
             this.CMD_Trimm.Text = "Trimmen";
             this.CMD_Trimm.UseVisualStyleBackColor = true;
+            this.CMD_Trimm.Click += new System.EventHandler(this.CMD_Trimm_Click);
             // 
             // CMD_Entfernen
             // 

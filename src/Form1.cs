@@ -33,5 +33,11 @@ namespace String_4
             string Eingabe = Convert.ToString(V_Eingabe.Text);
             LBL_Anz_Zeichn.Text = Convert.ToString(Eingabe.Length);
         }
+
+        private void CMD_Trimm_Click(object sender, EventArgs e)
+        {
+            string Eingabe = Convert.ToString(V_Eingabe.Text);
+            LBL_Trimmen.Text = Eingabe.Trim();
+        }
     }
 }

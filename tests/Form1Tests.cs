@@ -33,6 +33,15 @@ namespace String_4.Tests
         }
 
         [Fact]
+        public void Trimmen_RemovesBlanksAtBothEnds()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Equal("Hallo Welt", Klick(form, "  Hallo Welt  ", "CMD_Trimm", "LBL_Trimmen"));
+            }
+        }
+
+        [Fact]
         public void Close_ClosesForm()
         {
             var form = new Form1();
