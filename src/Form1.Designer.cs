@@ -78,6 +78,7 @@ namespace String_4
             this.CMD_Entfernen.TabIndex = 3;
             this.CMD_Entfernen.Text = "Entfernen";
             this.CMD_Entfernen.UseVisualStyleBackColor = true;
+            this.CMD_Entfernen.Click += new System.EventHandler(this.CMD_Entfernen_Click);
             // 
             // V_Eingabe
             // 

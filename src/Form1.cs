@@ -39,5 +39,11 @@ namespace String_4
             string Eingabe = Convert.ToString(V_Eingabe.Text);
             LBL_Trimmen.Text = Eingabe.Trim();
         }
+
+        private void CMD_Entfernen_Click(object sender, EventArgs e)
+        {
+            string Eingabe = Convert.ToString(V_Eingabe.Text);
+            LBL_Entfernen.Text = Eingabe.Replace(" ", "");
+        }
     }
 }

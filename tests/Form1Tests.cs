@@ -42,6 +42,15 @@ namespace String_4.Tests
         }
 
         [Fact]
+        public void Entfernen_RemovesEverySpace()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Equal("HalloWelt", Klick(form, " Hal lo  Welt ", "CMD_Entfernen", "LBL_Entfernen"));
+            }
+        }
+
+        [Fact]
         public void Close_ClosesForm()
         {
             var form = new Form1();
