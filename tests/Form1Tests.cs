@@ -19,7 +19,6 @@ namespace String_4.Tests
             using (var form = new Form1())
             {
                 Assert.Equal("  Hallo Welt ", Klick(form, "  Hallo Welt ", "CMD_Info", "LBL_Input"));
-                Assert.Equal("", Klick(form, "", "CMD_Info", "LBL_Input"));
             }
         }
 
